@@ -25,7 +25,7 @@ namespace ConsoleClient
                 // Only a typed fault declared by the contract lands here; transport errors and
                 // other exceptions propagate uncaught, and the channel and factory are never
                 // closed.
-                Console.WriteLine(ex.Code.ToString());
+                Console.WriteLine(ex.Detail.Code);
             }
             Console.Read();
         }

@@ -51,6 +51,19 @@ public class UserInfo
     }
 }
 
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+[System.Runtime.Serialization.DataContractAttribute(Name="FaultDetails", Namespace="http://schemas.datacontract.org/2004/07/Demo")]
+public class FaultDetails
+{
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public string Code;
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public string Message;
+}
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(ConfigurationName="SecurityServiceReference.ISecurityService")]
 public interface ISecurityService
