@@ -9,11 +9,12 @@ namespace WebClient
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            ChannelFactory<WebClient.SecurityServiceReference.ISecurityService> factory = null;
             try
             {
                 // The name must match a client endpoint in config; the address given here
                 // overrides that endpoint's own address.
-                ChannelFactory<WebClient.SecurityServiceReference.ISecurityService> factory = 
+                factory = 
                     new ChannelFactory<WebClient.SecurityServiceReference.ISecurityService>
                         ("WSHttpBinding_ISecurityService", 
                         new EndpointAddress
@@ -39,6 +40,11 @@ namespace WebClient
             catch (FaultException<WebClient.SecurityServiceReference.FaultDetails> fex)
             {
                 Response.Write(fex.Message);
+            }
+            finally
+            {
+                // Aborting the factory also aborts the channel it made; the call is over by now.
+                if (factory != null) factory.Abort();
             }
         }
     }
