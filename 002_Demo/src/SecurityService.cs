@@ -20,10 +20,8 @@ namespace Demo
                 return user;
             }
             else {
-                FaultReason reason=
-                    new FaultReason("Invalid token...");
                 // Detail type matches the FaultContract declared on the interface.
-                throw new FaultException<FaultDetails>(fault,reason);
+                throw new FaultException<FaultDetails>(fault,new FaultReason("Invalid token..."));
             }
         }
     }
